@@ -51,7 +51,7 @@ namespace UnityEngine
 
     public static class Resources
     {
-        // Reads Resources/<path>.prefab under the project folder.
+        // Finds Resources/<path>.prefab under the project folder.
         public static Object Load(string path) =>
             File.Exists("Resources/" + path + ".prefab") ? new GameObject { name = Path.GetFileName(path) } : null;
     }
