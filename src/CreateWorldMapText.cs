@@ -42,8 +42,7 @@ public class CreateWorldMapText : MonoBehaviour
         // Each variant loads once, and later tiles reuse it.
         if (!m_LoadObjDic.ContainsKey(plotId))
         {
-            Object loadObj = Resources.Load("Prefabs/WorldMap/Plots/WorldMap_" + plotId);
-            m_LoadObjDic.Add(plotId, loadObj);
+            m_LoadObjDic.Add(plotId, Resources.Load("Prefabs/WorldMap/Plots/WorldMap_" + plotId));
         }
 
         GameObject startPlotObj = Instantiate(m_LoadObjDic[plotId]) as GameObject;
