@@ -45,10 +45,10 @@ public class CreateWorldMapText : MonoBehaviour
             m_LoadObjDic.Add(plotId, Resources.Load("Prefabs/WorldMap/Plots/WorldMap_" + plotId));
         }
 
-        GameObject startPlotObj = Instantiate(m_LoadObjDic[plotId]) as GameObject;
-        startPlotObj.name = startPlotObj.name.Replace("(Clone)", string.Empty);
-        startPlotObj.transform.parent = SpecialPlots;
-        startPlotObj.transform.position = new Vector3(x, y, 0);
+        GameObject plotObj = Instantiate(m_LoadObjDic[plotId]) as GameObject;
+        plotObj.name = plotObj.name.Replace("(Clone)", string.Empty);
+        plotObj.transform.parent = SpecialPlots;
+        plotObj.transform.position = new Vector3(x, y, 0);
 
     }
 
